@@ -1,0 +1,8 @@
+namespace QuaraNo.Common.Imaging
+
+{
+    public enum ImageColorspace
+    {
+        sRGB, CMYK, Gray
+    }
+}

@@ -1,0 +1,8 @@
+namespace QuaraNo.Common.Mimetypes
+
+{
+    public enum FileType
+    {
+        Unknown, Jpeg, Png
+    }
+}
