@@ -10,7 +10,7 @@ namespace QuaraNo.Common.ImageMagick
         /// </summary>
         public ImageMagickFile(System.IO.FileInfo file)
         {
-            this.File = @file;
+            this.File = file;
         }
 
         public System.IO.FileInfo File { get; private set; }
